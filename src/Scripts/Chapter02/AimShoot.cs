@@ -34,7 +34,7 @@ public class AimShoot : MonoBehaviour
 		{
 			txtL2.text = hit.point.ToString();
 			aniAim.SetBool("bAim", true);
-			txtL3.text = hit.transform.tag.ToString();
+			txtL3.text = hit.transform.tag;
 		}
 		else
 		{
